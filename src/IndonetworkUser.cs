@@ -1,0 +1,12 @@
+namespace Obsalin
+{
+	public class IndonetworkUser
+	{
+
+		public IndonetworkUserData data { get; set; }
+		public IndonetworkUser()
+		{
+
+		}
+	}
+}
