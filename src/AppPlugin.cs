@@ -10,14 +10,14 @@ namespace Obsalin
   public class AppPlugin : IPlugin2
   {
     public readonly Account Account;
-    public readonly FrmPropsocialMyX FrmPlugin;
+    public readonly FrmPropsocialMy FrmPlugin;
     public readonly FrmTemplate FrmTemplate;
 
     public AppPlugin(Account account, dynamic frmMenu)
     {
       this.Account = account;
       // The working form must be created first because the template form takes it as an argument.
-      this.FrmPlugin = new FrmPropsocialMyX(account, frmMenu);
+      this.FrmPlugin = new FrmPropsocialMy(account, frmMenu);
       this.FrmTemplate = new FrmTemplate(account, frmMenu, this.FrmPlugin);
     }
 

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace Obsalin
 {
@@ -67,5 +69,34 @@ namespace Obsalin
 		{
 
 		}
+
+		/// <summary>
+		/// The digits of PhoneFormat's country code: the part FrmPropsocialMySetting.SetFilterPhoneInitial takes.
+		/// </summary>
+		public string PhoneCountryCode() => Digits(PhoneFormat.GetBetween("\uE40C".SERT(349299748), "뀖".SERT(2031071295)));
+
+		/// <summary>
+		/// What a kept phone's digits start with: the country code followed by each of FilterPhoneInitial's initials.
+		/// </summary>
+		public List<string> PhonePrefixes() => FilterPhoneInitial.Replace("ᶛ".SERT(64429500), "")
+			.Split("ᢏ".SERT(133241012), StringSplitOptions.None).Select(p => PhoneCountryCode() + p).ToList();
+
+		/// <summary>
+		/// Whether a lead with this phone is kept. With no phone, only when IsSaveOnlyHasPhone is off; with
+		/// FilterPhoneInitial, only when the phone starts with one of PhonePrefixes, a leading 0 standing for the country code.
+		/// </summary>
+		public bool IsKept(string phone)
+		{
+			if (string.IsNullOrEmpty(phone))
+				return !IsSaveOnlyHasPhone;
+			if (string.IsNullOrEmpty(FilterPhoneInitial))
+				return true;
+			var digits = Digits(phone);
+			if (digits.StartsWith("0"))
+				digits = PhoneCountryCode() + digits.Substring(1);
+			return PhonePrefixes().Any(digits.StartsWith);
+		}
+
+		private static string Digits(string text) => new string(text.Where(char.IsDigit).ToArray());
 	}
 }
