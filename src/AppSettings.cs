@@ -78,8 +78,12 @@ namespace Obsalin
 		/// <summary>
 		/// What a kept phone's digits start with: the country code followed by each of FilterPhoneInitial's initials.
 		/// </summary>
-		public List<string> PhonePrefixes() => FilterPhoneInitial.Replace("ᶛ".SERT(64429500), "")
-			.Split("ᢏ".SERT(133241012), StringSplitOptions.None).Select(p => PhoneCountryCode() + p).ToList();
+		public List<string> PhonePrefixes()
+		{
+			var code = PhoneCountryCode();
+			return FilterPhoneInitial.Replace("ᶛ".SERT(64429500), "").Split("ᢏ".SERT(133241012), StringSplitOptions.None)
+				.Select(p => code + p).ToList();
+		}
 
 		/// <summary>
 		/// Whether a lead with this phone is kept. With no phone, only when IsSaveOnlyHasPhone is off; with
