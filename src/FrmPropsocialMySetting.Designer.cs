@@ -295,7 +295,7 @@ namespace Obsalin
             this.ClientSize = new System.Drawing.Size(480, 470);
             this.Controls.Add(this.Tab1);
             this.Name = "FrmPropsocialMySetting";
-            this.Load += new System.EventHandler(this.FrmZooplaCoUkSetting_Load);
+            this.Load += new System.EventHandler(this.FrmPropsocialMySetting_Load);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
             this.TabFilters.ResumeLayout(false);

@@ -63,7 +63,7 @@ namespace Obsalin
                 SetFilterPhoneInitial();
         }
 
-        private void FrmZooplaCoUkSetting_Load(object sender, EventArgs e)
+        private void FrmPropsocialMySetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
             SdhInit= true;
