@@ -34,9 +34,9 @@ namespace Obsalin
         {
             Code = code;
             Name = name;
-            LastProcess = $"";
-            SearchKeyword = $"";
-            Category = $"";
+            LastProcess = "";
+            SearchKeyword = "";
+            Category = "";
             TargetLimit = 10;
             IsDebug = false;
             IsLoadImage = false;

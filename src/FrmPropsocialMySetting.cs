@@ -1,6 +1,5 @@
 using Sunny.UI;
 using System;
-using System.CodeDom;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -139,8 +138,7 @@ namespace Obsalin
 
         public void SetFilterPhoneInitial()
         {
-            var sdh = "";
-            var filterPhoneInitial = sdh.SERT(753258622);
+            var filterPhoneInitial = "".SERT(753258622);
             try
             {
                 this.FilterPhoneInitial.Text = this.FilterPhoneInitial.Text.Replace("ᶛ".SERT(64429500), "");

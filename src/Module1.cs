@@ -18,27 +18,23 @@ internal class Module1
     if (Assembly.GetExecutingAssembly().FullName == Assembly.GetCallingAssembly().FullName)
     {
       StringBuilder stringBuilder = new StringBuilder();
-      string str = e;
-      for (int index = 0; index < str.Length; ++index)
+      for (int index = 0; index < e.Length; ++index)
       {
-        char ch = str[index];
-        stringBuilder.Append((char) (ch ^ n));
+        stringBuilder.Append((char) (e[index] ^ n));
       }
       return stringBuilder.ToString();
     }
-    return (string) null;
+    return null;
   }
 
     public static string XorEncrypt(string text, string key)
     {
       StringBuilder stringBuilder = new StringBuilder();
-      for (int extent = 0; extent < text.Length; ++extent)
+      for (int index = 0; index < text.Length; ++index)
       {
         // The key repeats by index: with a 3-char key, text index 4 uses key[1]. An empty key
         // makes the modulo throw DivideByZeroException.
-        uint num = (uint) key[extent % key.Length];
-        char ch = (char) ((uint) text[extent] ^ num);
-        stringBuilder.Append(ch);
+        stringBuilder.Append((char) (text[index] ^ key[index % key.Length]));
       }
       return stringBuilder.ToString();
     }
@@ -49,11 +45,9 @@ internal class Module1
     public static string XorDecrypt(string text, string key)
     {
       StringBuilder stringBuilder = new StringBuilder();
-      for (int extent = 0; extent < text.Length; ++extent)
+      for (int index = 0; index < text.Length; ++index)
       {
-        uint num = (uint) key[extent % key.Length];
-        char ch = (char) ((uint) text[extent] ^ num);
-        stringBuilder.Append(ch);
+        stringBuilder.Append((char) (text[index] ^ key[index % key.Length]));
       }
       return stringBuilder.ToString();
     }
